@@ -26,10 +26,10 @@ namespace Undying
         
         public void write_bytes(string path, byte[] bytes)
         {
-            using (FileStream fsSO = File.Create(GetInternalPath(path)))
+            using (FileStream fileStream = File.Create(GetInternalPath(path)))
             {
-                fsSO.Write(bytes, 0, bytes.Length);
-                fsSO.Close();
+                fileStream.Write(bytes, 0, bytes.Length);
+                fileStream.Close();
             }
         }
 
